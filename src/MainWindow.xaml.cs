@@ -26,7 +26,7 @@ namespace WpfApp2
         {
             int parsedNumber = int.Parse(szam.Content.ToString());
             ++parsedNumber;
-            szam.Content = $"{parsedNumber++}";
+            szam.Content = $"{parsedNumber}";
         }
     }
 }
